@@ -77,7 +77,7 @@ namespace RenleDor.BRIREREN {
 			if (this._BindCenterScreens){
 				// When _BindCenterScreens is false, changes to the CenterScreens collection create
 				// or remove no views here.
-				this.BindToViewCollection<CenterCommonScreenViewModel>(this,CenterScreen.CenterScreens, CenterScreensCreateView, CenterScreensAdded, CenterScreensRemoved, _CenterScreensParent, _CenterScreensViewFirst);
+				this.BindToViewCollection<CenterCommonScreenViewModel>(CenterScreen.CenterScreens, CenterScreensCreateView, CenterScreensAdded, CenterScreensRemoved, _CenterScreensParent, _CenterScreensViewFirst);
 			}
 		
 			if (this._BindGUIAnimationFlag){

@@ -281,7 +281,7 @@ namespace RenleDor.BRIREREN
 		/// Override this to change when the length is recomputed. The default recalculates once per
 		/// Update tick.
 		/// </summary>
-		protected virtual UniRx.IObservable<float> GetPathObjectLengthObservable(){
+		protected virtual IObservable<float> GetPathObjectLengthObservable(){
 			return Observable.Select(UpdateAsObservable(), p=>CalculatePathObjectLength());
 		}
 

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace sylalia
+{
+    public class GizmoPortal : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace RenleDor.BRIREREN {
+    public class LeaderboardRightScreenView : LeaderboardRightScreenViewBase {
+    }
+}
