@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using Invert.StateMachine;
 using uFrame.Kernel;
 using uFrame.MVVM;
 using UnityEngine;

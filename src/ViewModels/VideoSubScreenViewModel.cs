@@ -1,9 +1,5 @@
-using System;
-using System.Collections.Generic;
-using Invert.StateMachine;
 using uFrame.Kernel;
 using uFrame.MVVM;
-using UnityEngine;
 
 namespace RenleDor.BRIREREN
 {
