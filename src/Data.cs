@@ -20,8 +20,36 @@ namespace RenleDor.BRIREREN
     {
     }
 
+    /// <summary>
+    /// The tutorial fingers already shown, kept on the device.
+    /// </summary>
+    public class LocalSaveVariable
+    {
+        public bool HaveShowClickTask;
+
+        public bool HaveCompleteTaskTutorial;
+
+        public bool HaveShowClickComplete;
+
+        public bool HaveShowClickAnchor;
+
+        public bool ShouldShowRecordButtonFinger;
+    }
+
     public class StageInfo
     {
+    }
+
+    /// <summary>
+    /// One gift from a box: a kind (id), how many, and the skin when the gift is a skin.
+    /// </summary>
+    public class Treasure
+    {
+        public string id;
+
+        public int count;
+
+        public string skin_id;
     }
 
     public class UnFoldArgument
@@ -33,6 +61,8 @@ namespace RenleDor.BRIREREN
         public int Physical;
 
         public int OpenBHTipCount;
+
+        public int BlackHoleEnterCount;
 
         public string LastGetFreeTicketTime;
     }

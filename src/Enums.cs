@@ -1,7 +1,28 @@
 namespace RenleDor.BRIREREN
 {
+    public enum BonusItem
+    {
+        Diamond
+    }
+
+    public enum BuyItem
+    {
+        SnailShell
+    }
+
     public enum BuyTipState
     {
+    }
+
+    public enum ConsumeItem
+    {
+        ExtraSteps
+    }
+
+    public enum EventItem
+    {
+        OnFreeDiamondsAds,
+        OnWillBuyDiamonds
     }
 
     public enum GiftAndAdsLayout
@@ -32,6 +53,11 @@ namespace RenleDor.BRIREREN
     {
     }
 
+    public enum PayItem
+    {
+        Diamonds
+    }
+
     public enum PopupContentPos
     {
     }
@@ -40,7 +66,17 @@ namespace RenleDor.BRIREREN
     {
     }
 
+    public enum PropItem
+    {
+        Ticket
+    }
+
     public enum SkeletonAnimationState
     {
+    }
+
+    public enum SourceItem
+    {
+        Achievement
     }
 }

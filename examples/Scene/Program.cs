@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive.Concurrency;
 using System.Reflection;
 using RenleDor.BRIREREN;
 using uFrame.Kernel;
@@ -17,6 +18,7 @@ namespace Scene
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
         private static readonly Dictionary<string, object> roots = new Dictionary<string, object>();
         private static readonly Dictionary<Text, string> shown = new Dictionary<Text, string>();
+        private static readonly HistoricalScheduler clock = new HistoricalScheduler(DateTimeOffset.Now);
 
         public static int Main(string[] args)
         {
@@ -27,6 +29,7 @@ namespace Scene
             }
             EventAggregator aggregator = new EventAggregator();
             uFrameKernel.EventAggregator = aggregator;
+            UniRx.Observable.Scheduler = clock;
             aggregator.GetEvent<object>().Subscribe(Report);
             Type[] types = typeof(TIIRootViewBase).Assembly.GetTypes();
             foreach (string name in args)
@@ -42,7 +45,15 @@ namespace Scene
                 FillReferences(view);
                 roots[name] = view;
             }
-            // SROPTIONS
+            // The services that the kernel scene holds.
+            new DataService(aggregator);
+            new MenuService(aggregator);
+            new TaskManager();
+            new RateManager();
+            new DeveloperCodeService();
+            new BlackHoleDataManager(aggregator);
+            new AnalyticsService(aggregator);
+            roots["SROptions"] = SROptions.Current;
             Frame();
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -194,10 +205,12 @@ namespace Scene
         }
 
         /// <summary>
-        /// Runs one frame of the engine, then prints each Text whose text changed.
+        /// Runs one frame of the engine, with the timers that are due by the real clock, then prints
+        /// each Text whose text changed.
         /// </summary>
         private static void Frame()
         {
+            clock.AdvanceTo(DateTimeOffset.Now);
             GameObject.RunFrame();
             foreach (object root in roots.Values)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using uFrame.MVVM;
 using UnityEngine;
 
@@ -89,6 +90,15 @@ namespace RenleDor.BRIREREN
     {
     }
 
+    public class BonusAssetsCommand : ViewModelCommand
+    {
+        public SourceItem fromSource { get; set; }
+
+        public BonusItem item { get; set; }
+
+        public int count { get; set; }
+    }
+
     public class BreakPathObjectCommand : ViewModelCommand
     {
     }
@@ -107,6 +117,15 @@ namespace RenleDor.BRIREREN
 
     public class BuyStepPauseCommandCommand : ViewModelCommand
     {
+    }
+
+    public class BuyWithDiamondsCommand : ViewModelCommand
+    {
+        public BuyItem itemToBuy { get; set; }
+
+        public string itemID { get; set; }
+
+        public int diamondsCount { get; set; }
     }
 
     public class CancelDesignCommand : ViewModelCommand
@@ -226,6 +245,20 @@ namespace RenleDor.BRIREREN
 
     public class ComboOutQuickCommand : ViewModelCommand
     {
+    }
+
+    public class ConsumeDiamondsCommand : ViewModelCommand
+    {
+        public ConsumeItem itemToConsume { get; set; }
+
+        public int diamondsCount { get; set; }
+    }
+
+    public class ConsumePropsCommand : ViewModelCommand
+    {
+        public PropItem propToConsume { get; set; }
+
+        public int propAmount { get; set; }
     }
 
     public class CreateCirclePathCommand : ViewModelCommand
@@ -720,6 +753,15 @@ namespace RenleDor.BRIREREN
     {
     }
 
+    public class PayRealMoneyCommand : ViewModelCommand
+    {
+        public float cash { get; set; }
+
+        public PayItem itemToPay { get; set; }
+
+        public int count { get; set; }
+    }
+
     public class PerformSkillCommand : ViewModelCommand
     {
     }
@@ -758,6 +800,13 @@ namespace RenleDor.BRIREREN
 
     public class PlaybackStopCommand : ViewModelCommand
     {
+    }
+
+    public class PlayerEventCommand : ViewModelCommand
+    {
+        public EventItem itemToEvent { get; set; }
+
+        public Dictionary<string, string> attributes { get; set; }
     }
 
     public class PowerReceiveSwitchCmdCommand : ViewModelCommand
@@ -878,8 +927,22 @@ namespace RenleDor.BRIREREN
         public bool Argument { get; set; }
     }
 
+    public class RequestAddLoseTimeCommand : ViewModelCommand
+    {
+    }
+
     public class RequestChangeSkinCommandCommand : ViewModelCommand
     {
+    }
+
+    public class RequestCollectingGameTipCommand : ViewModelCommand
+    {
+        public bool IsActive { get; set; }
+    }
+
+    public class RequestCpCountChangeCommand : ViewModelCommand
+    {
+        public int Count { get; set; }
     }
 
     public class ResetLevelSelectScreenCmdCommand : ViewModelCommand

@@ -65,5 +65,10 @@ namespace RenleDor.BRIREREN
             this._CurrentLevelProperty = new P<int>(this, "CurrentLevel");
             this._LineLengthProperty = new P<float>(this, "LineLength");
         }
+
+        public virtual void ExecuteUpdateLevelUpScreenCmd()
+        {
+            this.UpdateLevelUpScreenCmd.OnNext(new UpdateLevelUpScreenCmdCommand());
+        }
     }
 }

@@ -157,6 +157,12 @@ namespace RenleDor.BRIREREN
 
         private P<string> _CurrentTaskRemainTextProperty;
 
+        private P<bool> _HaveShowClickAnchorProperty;
+
+        private P<bool> _HaveShowClickCompleteProperty;
+
+        private P<bool> _HaveShowClickTaskProperty;
+
         private ViewModelCollection<TaskInfoViewModel> _TaskInfoCollection;
 
         private Signal<PlayUseCpAnimCmdCommand> _PlayUseCpAnimCmd;
@@ -1103,6 +1109,42 @@ namespace RenleDor.BRIREREN
             set { CurrentTaskRemainTextProperty.Value = value; }
         }
 
+        public virtual P<bool> HaveShowClickAnchorProperty
+        {
+            get { return this._HaveShowClickAnchorProperty; }
+            set { this._HaveShowClickAnchorProperty = value; }
+        }
+
+        public virtual bool HaveShowClickAnchor
+        {
+            get { return HaveShowClickAnchorProperty.Value; }
+            set { HaveShowClickAnchorProperty.Value = value; }
+        }
+
+        public virtual P<bool> HaveShowClickCompleteProperty
+        {
+            get { return this._HaveShowClickCompleteProperty; }
+            set { this._HaveShowClickCompleteProperty = value; }
+        }
+
+        public virtual bool HaveShowClickComplete
+        {
+            get { return HaveShowClickCompleteProperty.Value; }
+            set { HaveShowClickCompleteProperty.Value = value; }
+        }
+
+        public virtual P<bool> HaveShowClickTaskProperty
+        {
+            get { return this._HaveShowClickTaskProperty; }
+            set { this._HaveShowClickTaskProperty = value; }
+        }
+
+        public virtual bool HaveShowClickTask
+        {
+            get { return HaveShowClickTaskProperty.Value; }
+            set { HaveShowClickTaskProperty.Value = value; }
+        }
+
         public virtual ViewModelCollection<TaskInfoViewModel> TaskInfoCollection
         {
             get { return this._TaskInfoCollection; }
@@ -1368,7 +1410,15 @@ namespace RenleDor.BRIREREN
             this._GiftRemainTimeTextShowProperty = new P<string>(this, "GiftRemainTimeTextShow");
             this._NextTaskRemainTextProperty = new P<string>(this, "NextTaskRemainText");
             this._CurrentTaskRemainTextProperty = new P<string>(this, "CurrentTaskRemainText");
+            this._HaveShowClickAnchorProperty = new P<bool>(this, "HaveShowClickAnchor");
+            this._HaveShowClickCompleteProperty = new P<bool>(this, "HaveShowClickComplete");
+            this._HaveShowClickTaskProperty = new P<bool>(this, "HaveShowClickTask");
             this._TaskInfoCollection = new ViewModelCollection<TaskInfoViewModel>();
+        }
+
+        public virtual void ExecuteShowGetWatchAdsAwardEffect()
+        {
+            this.ShowGetWatchAdsAwardEffect.OnNext(new ShowGetWatchAdsAwardEffectCommand());
         }
     }
 }

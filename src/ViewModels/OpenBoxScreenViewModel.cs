@@ -9,6 +9,8 @@ namespace RenleDor.BRIREREN
 {
     public class OpenBoxScreenViewModel : MenuCommonScreenViewModel
     {
+        private P<List<Treasure>> _GiftArrayProperty;
+
         private Signal<ShowGiftCmdCommand> _ShowGiftCmd;
 
         private Signal<GetDoubleAwardCmdCommand> _GetDoubleAwardCmd;
@@ -25,6 +27,18 @@ namespace RenleDor.BRIREREN
 
         public OpenBoxScreenViewModel(IEventAggregator aggregator) : base(aggregator)
         {
+        }
+
+        public virtual P<List<Treasure>> GiftArrayProperty
+        {
+            get { return this._GiftArrayProperty; }
+            set { this._GiftArrayProperty = value; }
+        }
+
+        public virtual List<Treasure> GiftArray
+        {
+            get { return GiftArrayProperty.Value; }
+            set { GiftArrayProperty.Value = value; }
         }
 
         public virtual Signal<ShowGiftCmdCommand> ShowGiftCmd
@@ -79,6 +93,12 @@ namespace RenleDor.BRIREREN
             this._FlyIndexGiftCmd = new Signal<FlyIndexGiftCmdCommand>(this);
             this._WatchAdsCmd = new Signal<WatchAdsCmdCommand>(this);
             this._ShowGiftOnStepCmd = new Signal<ShowGiftOnStepCmdCommand>(this);
+            this._GiftArrayProperty = new P<List<Treasure>>(this, "GiftArray");
+        }
+
+        public virtual void ExecuteShowGiftCmd()
+        {
+            this.ShowGiftCmd.OnNext(new ShowGiftCmdCommand());
         }
     }
 }

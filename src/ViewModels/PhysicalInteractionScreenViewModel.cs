@@ -43,6 +43,10 @@ namespace RenleDor.BRIREREN
 
         private P<int> _FriendLevel4CountProperty;
 
+        private P<int> _OldCountProperty;
+
+        private P<bool> _NeedPlayCpAnimProperty;
+
         private ViewModelCollection<PhysicalFriendItemViewModel> _ReceiveFriendCollection;
 
         private ViewModelCollection<PhysicalFriendItemViewModel> _SendFriendCollection;
@@ -267,6 +271,30 @@ namespace RenleDor.BRIREREN
             set { FriendLevel4CountProperty.Value = value; }
         }
 
+        public virtual P<int> OldCountProperty
+        {
+            get { return this._OldCountProperty; }
+            set { this._OldCountProperty = value; }
+        }
+
+        public virtual int OldCount
+        {
+            get { return OldCountProperty.Value; }
+            set { OldCountProperty.Value = value; }
+        }
+
+        public virtual P<bool> NeedPlayCpAnimProperty
+        {
+            get { return this._NeedPlayCpAnimProperty; }
+            set { this._NeedPlayCpAnimProperty = value; }
+        }
+
+        public virtual bool NeedPlayCpAnim
+        {
+            get { return NeedPlayCpAnimProperty.Value; }
+            set { NeedPlayCpAnimProperty.Value = value; }
+        }
+
         public virtual ViewModelCollection<PhysicalFriendItemViewModel> ReceiveFriendCollection
         {
             get { return this._ReceiveFriendCollection; }
@@ -341,6 +369,8 @@ namespace RenleDor.BRIREREN
             this._FriendLevel2CountProperty = new P<int>(this, "FriendLevel2Count");
             this._FriendLevel3CountProperty = new P<int>(this, "FriendLevel3Count");
             this._FriendLevel4CountProperty = new P<int>(this, "FriendLevel4Count");
+            this._OldCountProperty = new P<int>(this, "OldCount");
+            this._NeedPlayCpAnimProperty = new P<bool>(this, "NeedPlayCpAnim");
             this._ReceiveFriendCollection = new ViewModelCollection<PhysicalFriendItemViewModel>();
             this._SendFriendCollection = new ViewModelCollection<PhysicalFriendItemViewModel>();
         }

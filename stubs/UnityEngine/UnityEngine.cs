@@ -9,7 +9,40 @@ namespace UnityEngine
 {
     public class Object
     {
+        internal bool destroyed;
+
         public string name { get; set; }
+
+        /// <summary>
+        /// As in Unity: true for an object that is there and not destroyed.
+        /// </summary>
+        public static implicit operator bool(Object obj)
+        {
+            return obj != null && !obj.destroyed;
+        }
+
+        /// <summary>
+        /// The components of this type on live game objects, in the order the objects were made.
+        /// </summary>
+        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object
+        {
+            List<T> found = new List<T>();
+            foreach (GameObject go in GameObject.all)
+            {
+                if (includeInactive || go.activeSelf)
+                {
+                    foreach (Component component in go.components)
+                    {
+                        T match = component as T;
+                        if (match != null)
+                        {
+                            found.Add(match);
+                        }
+                    }
+                }
+            }
+            return found.ToArray();
+        }
 
         public static void Destroy(Object obj)
         {
@@ -81,8 +114,8 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        private static readonly List<GameObject> all = new List<GameObject>();
-        private readonly List<Component> components = new List<Component>();
+        internal static readonly List<GameObject> all = new List<GameObject>();
+        internal readonly List<Component> components = new List<Component>();
         private bool active = true;
 
         public GameObject() : this("New Game Object")
@@ -158,9 +191,13 @@ namespace UnityEngine
 
         internal void RemoveComponent(Component component)
         {
-            if (components.Remove(component) && component is MonoBehaviour)
+            if (components.Remove(component))
             {
-                ((MonoBehaviour)component).SendMessage("OnDestroy");
+                component.destroyed = true;
+                if (component is MonoBehaviour)
+                {
+                    ((MonoBehaviour)component).SendMessage("OnDestroy");
+                }
             }
         }
 
@@ -179,6 +216,7 @@ namespace UnityEngine
                 }
             }
             all.Remove(this);
+            destroyed = true;
         }
 
         /// <summary>

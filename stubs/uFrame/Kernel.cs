@@ -1,5 +1,5 @@
 // Replacement for the uFrame framework's kernel (uFrame.Kernel): the event aggregator that commands
-// and the game's services meet on, and the kernel that holds it for the scene.
+// and the game's services meet on, the kernel that holds it for the scene, and the services' base.
 using System;
 using System.Collections.Generic;
 using System.Reactive.Subjects;
@@ -59,6 +59,29 @@ namespace uFrame.Kernel
         {
             get { return eventAggregator; }
             set { eventAggregator = value; }
+        }
+    }
+
+    /// <summary>
+    /// A service of the kernel: it publishes on the kernel's aggregator and listens to it.
+    /// </summary>
+    public class SystemService
+    {
+        public SystemService(IEventAggregator aggregator)
+        {
+            EventAggregator = aggregator;
+        }
+
+        public IEventAggregator EventAggregator { get; private set; }
+
+        public void Publish(object evt)
+        {
+            EventAggregator.Publish(evt);
+        }
+
+        public IObservable<TEvent> OnEvent<TEvent>()
+        {
+            return EventAggregator.GetEvent<TEvent>();
         }
     }
 }
