@@ -733,5 +733,5 @@ public class SROptions
 
     [Category("Unity Ads - Fake Currency")]
     [DisplayName("Golds")]
-    public int FakeGolds { get; set; }
+    public int FakeGolds { get { return fakeGolds; } set { fakeGolds = value; } }
 }

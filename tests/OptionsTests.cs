@@ -54,13 +54,11 @@ namespace Tests
         }
 
         /// <summary>
-        /// The main screen with the two Texts that its prefab holds.
+        /// The main screen, with the Texts that its prefab holds.
         /// </summary>
         private MainScreenViewModel MainScreen()
         {
             MainScreenViewBase view = scene.Add<MainScreenViewBase>();
-            scene.Child<Text>(view, "_HeartTimeTextShowInput");
-            scene.Child<Text>(view, "_NameTextShowInput");
             scene.Frame();
             return view.MainScreen;
         }
