@@ -64,6 +64,8 @@ namespace Scene
                     continue;
                 }
                 Console.WriteLine("> " + line);
+                // The timers that fell due while the engine waited for this input go first.
+                clock.AdvanceTo(DateTimeOffset.Now);
                 try
                 {
                     Act(line);
