@@ -74,27 +74,17 @@ namespace UnityEngine
             get { return gameObject.transform; }
         }
 
-        public string tag
-        {
-            get { return gameObject.tag; }
-            set { gameObject.tag = value; }
-        }
-
         public T GetComponent<T>() where T : class
         {
             return gameObject.GetComponent<T>();
         }
     }
 
-    public class Behaviour : Component
-    {
-    }
-
     /// <summary>
     /// Awake runs when the component is added, Start before its first frame, Update once a frame
     /// and OnDestroy when it is destroyed: each only where the class declares that method.
     /// </summary>
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
         internal bool started;
 
@@ -137,11 +127,6 @@ namespace UnityEngine
             get { return (Transform)components[0]; }
         }
 
-        public GameObject gameObject
-        {
-            get { return this; }
-        }
-
         public bool activeSelf
         {
             get { return active; }
@@ -182,11 +167,6 @@ namespace UnityEngine
                 }
             }
             return null;
-        }
-
-        public Component[] GetComponents()
-        {
-            return components.ToArray();
         }
 
         internal void RemoveComponent(Component component)
@@ -277,8 +257,6 @@ namespace UnityEngine
 
         public Transform parent { get; private set; }
 
-        public Vector3 position { get; set; }
-
         public int childCount
         {
             get { return children.Count; }
@@ -305,23 +283,6 @@ namespace UnityEngine
             {
                 parent.children.Add(this);
             }
-        }
-    }
-
-    public struct Vector2
-    {
-        public float x;
-        public float y;
-
-        public Vector2(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-        }
-
-        public override string ToString()
-        {
-            return "(" + x + ", " + y + ")";
         }
     }
 
@@ -386,14 +347,11 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>
+    /// The views name it in a using alias and call nothing on it.
+    /// </summary>
     public static class Random
     {
-        private static readonly System.Random random = new System.Random();
-
-        public static int Range(int min, int max)
-        {
-            return random.Next(min, max);
-        }
     }
 
     [AttributeUsage(AttributeTargets.Field)]

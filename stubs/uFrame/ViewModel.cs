@@ -35,20 +35,6 @@ namespace uFrame.MVVM
             stream.SerializeString("Identifier", Identifier);
         }
 
-        public List<ViewModelCommandInfo> GetViewModelCommands()
-        {
-            List<ViewModelCommandInfo> list = new List<ViewModelCommandInfo>();
-            FillCommands(list);
-            return list;
-        }
-
-        public List<ViewModelPropertyInfo> GetViewModelProperties()
-        {
-            List<ViewModelPropertyInfo> list = new List<ViewModelPropertyInfo>();
-            FillProperties(list);
-            return list;
-        }
-
         protected virtual void FillCommands(List<ViewModelCommandInfo> list)
         {
         }
@@ -214,14 +200,6 @@ namespace uFrame.MVVM
                 Removed(item);
             }
             return true;
-        }
-
-        public new void Clear()
-        {
-            foreach (T item in ToArray())
-            {
-                Remove(item);
-            }
         }
     }
 
