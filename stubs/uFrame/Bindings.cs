@@ -2,6 +2,7 @@
 // command, collection and UI bindings between a view and its view model, each ended with the view.
 using System;
 using System.Collections.Generic;
+using System.Reactive.Disposables;
 using Invert.StateMachine;
 using UnityEngine;
 using UnityEngine.UI;
@@ -89,7 +90,7 @@ namespace uFrame.MVVM.Bindings
             }
             collection.Added += onAdded;
             collection.Removed += onRemoved;
-            return view.AddBinding(new Binding(() =>
+            return view.AddBinding(Disposable.Create(() =>
             {
                 collection.Added -= onAdded;
                 collection.Removed -= onRemoved;
@@ -121,7 +122,7 @@ namespace uFrame.MVVM.Bindings
             Action<string> typed = value => property.Value = value;
             input.onValueChanged.AddListener(typed);
             IDisposable shown = property.Subscribe(value => input.text = value);
-            return view.AddBinding(new Binding(() =>
+            return view.AddBinding(Disposable.Create(() =>
             {
                 input.onValueChanged.RemoveListener(typed);
                 shown.Dispose();
@@ -141,26 +142,7 @@ namespace uFrame.MVVM.Bindings
         {
             Action clicked = () => signal.OnNext(new T() { Sender = view.ViewModelObject });
             button.onClick.AddListener(clicked);
-            return view.AddBinding(new Binding(() => button.onClick.RemoveListener(clicked)));
-        }
-    }
-
-    internal class Binding : IDisposable
-    {
-        private Action dispose;
-
-        public Binding(Action dispose)
-        {
-            this.dispose = dispose;
-        }
-
-        public void Dispose()
-        {
-            if (dispose != null)
-            {
-                dispose();
-                dispose = null;
-            }
+            return view.AddBinding(Disposable.Create(() => button.onClick.RemoveListener(clicked)));
         }
     }
 }

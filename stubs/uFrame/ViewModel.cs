@@ -2,6 +2,7 @@
 // command signals (Signal<T>), commands and collections.
 using System;
 using System.Collections.Generic;
+using System.Reactive.Disposables;
 using uFrame.Kernel;
 using uFrame.Serialization;
 
@@ -90,7 +91,7 @@ namespace uFrame.MVVM
         public IDisposable Subscribe(IObserver<T> observer)
         {
             observers.Add(observer);
-            return new Unsubscriber(() => observers.Remove(observer));
+            return Disposable.Create(() => observers.Remove(observer));
         }
 
         public void OnNext(T next)
@@ -134,7 +135,7 @@ namespace uFrame.MVVM
         public IDisposable Subscribe(IObserver<T> observer)
         {
             observers.Add(observer);
-            return new Unsubscriber(() => observers.Remove(observer));
+            return Disposable.Create(() => observers.Remove(observer));
         }
     }
 
@@ -200,25 +201,6 @@ namespace uFrame.MVVM
                 Removed(item);
             }
             return true;
-        }
-    }
-
-    internal class Unsubscriber : IDisposable
-    {
-        private Action dispose;
-
-        public Unsubscriber(Action dispose)
-        {
-            this.dispose = dispose;
-        }
-
-        public void Dispose()
-        {
-            if (dispose != null)
-            {
-                dispose();
-                dispose = null;
-            }
         }
     }
 }
