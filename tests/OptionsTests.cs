@@ -155,7 +155,7 @@ namespace Tests
             LevelUpScreenViewBase view = Screen<LevelUpScreenViewBase>();
             options.LevelUpTest();
             Assert.True(view.LevelUpScreen.IsActive && view.gameObject.activeSelf);
-            Assert.Contains(scene.Commands, c => c is UpdateLevelUpScreenCmdCommand);
+            Assert.Contains(scene.Commands, c => c is UpdateLevelUpScreenCmdCommand && c.Sender == view.LevelUpScreen);
             clock.AdvanceBy(TimeSpan.FromSeconds(4.9));
             Assert.True(view.LevelUpScreen.IsActive);
             clock.AdvanceBy(TimeSpan.FromSeconds(0.1));

@@ -148,10 +148,17 @@ namespace Scene
         }
 
         /// <summary>
-        /// A method that takes a command gets a new one; any other parameter its default.
+        /// A method that takes a command gets a new one, one that takes a view model a new bound one
+        /// on the kernel's aggregator, as a view's Start makes its model; any other parameter its default.
         /// </summary>
         private static object Argument(Type type)
         {
+            if (typeof(ViewModel).IsAssignableFrom(type) && !type.IsAbstract)
+            {
+                ViewModel model = (ViewModel)Activator.CreateInstance(type, uFrameKernel.EventAggregator);
+                model.Bind();
+                return model;
+            }
             if (typeof(ViewModelCommand).IsAssignableFrom(type) || !type.IsClass)
             {
                 return Activator.CreateInstance(type);

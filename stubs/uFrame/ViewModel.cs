@@ -125,6 +125,7 @@ namespace uFrame.MVVM
 
         public void OnNext(T command)
         {
+            command.Sender = command.Sender ?? Owner;
             foreach (IObserver<T> observer in observers.ToArray())
             {
                 observer.OnNext(command);
