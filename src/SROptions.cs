@@ -456,12 +456,12 @@ public class SROptions
         }
         set
         {
-            // The slot is always overwritten by the next line, so 0 is stored as "000", which the
-            // getter reads back as 0.
+            // 0 clears the slot, which the getter reads back as 0.
             if (value == 0)
                 TaskManager.Instance.task_numbers[0] = string.Empty;
-            // Pads to at least three digits. 7 becomes "007" and 1234 stays "1234".
-            TaskManager.Instance.task_numbers[0] = string.Format("{0:000}", value);
+            // Otherwise pads to at least three digits. 7 becomes "007" and 1234 stays "1234".
+            else
+                TaskManager.Instance.task_numbers[0] = string.Format("{0:000}", value);
         }
     }
 

@@ -215,6 +215,10 @@ namespace Tests
             });
             Assert.Equal("", log);
             Assert.Equal(golds, options.FakeGolds);
+
+            // The result callback that a ready ad would answer: a finished ad shows one more gold.
+            typeof(SROptions).GetMethod("SR_HandleShowResult", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(options, new object[] { UnityEngine.Advertisements.ShowResult.Finished });
+            Assert.Equal(golds + 1, options.FakeGolds);
         }
 
         [Fact]
