@@ -183,7 +183,7 @@ namespace RenleDor.BRIREREN
         {
             get
             {
-                // Unchecked cast: a view model of another type throws InvalidCastException, and
+                // Direct cast: a view model of another type throws InvalidCastException, and
                 // with no view model this returns null. In that case every Execute method below
                 // throws NullReferenceException.
                 return (MainObjectViewModel)ViewModelObject;

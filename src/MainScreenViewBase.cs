@@ -1082,10 +1082,6 @@ namespace RenleDor.BRIREREN
         [UFGroup("HeartTimeTextShow")]
         [HideInInspector]
         protected UnityEngine.UI.Text _HeartTimeTextShowInput;
-        /// <summary>
-        /// Attribute order differs from the other value fields. C# attributes are unordered, so
-        /// this has no effect.
-        /// </summary>
         [UFGroup("View Model Properties")]
         [HideInInspector]
         [SerializeField]

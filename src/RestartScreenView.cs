@@ -20,8 +20,7 @@ namespace RenleDor.BRIREREN
         {
             get
             {
-                // InitializeViewModel and RestartScreen both expect this type. RestartScreen's
-                // cast throws for any other model.
+                // RestartScreen's cast expects this type and throws for any other model.
                 return typeof(RestartScreenViewModel);
             }
         }

@@ -174,8 +174,7 @@ public class SROptions
     [DisplayName("测试小游戏提示开")]
     public void CollectionTipOpen()
     {
-        MenuService _menuService = MenuService.Instance;
-        _menuService.Publish(new RequestCollectingGameTipCommand() { IsActive = true });
+        MenuService.Instance.Publish(new RequestCollectingGameTipCommand() { IsActive = true });
     }
 
     [DisplayName("还原本地存储")]
@@ -193,8 +192,7 @@ public class SROptions
     [DisplayName("测试小游戏提示关")]
     public void CollectionTipClose()
     {
-        MenuService _menuService = MenuService.Instance;
-        _menuService.Publish(new RequestCollectingGameTipCommand() { IsActive = false });
+        MenuService.Instance.Publish(new RequestCollectingGameTipCommand() { IsActive = false });
     }
 
     [DisplayName("测试升级效果")]

@@ -233,21 +233,21 @@ namespace RenleDor.BRIREREN {
 			base.InitializeViewModel(model);
 			// A model of any other type throws InvalidCastException here, before any field is
 			// copied.
-			var item = ((StartScreenViewModel)(model));
-			item.LevelName = this._LevelName;
-			item.LevelStartCount = this._LevelStartCount;
-			item.LevelScore = this._LevelScore;
-			item.StageState = this._StageState;
-			item.GAType = this._GAType;
-			item.GBType = this._GBType;
-			item.GCType = this._GCType;
-			item.IsHavePhyToPlay = this._IsHavePhyToPlay;
-			item.SelectSkill = this._SelectSkill;
-			item.GACount = this._GACount;
-			item.GBCount = this._GBCount;
-			item.GCCount = this._GCCount;
-			item.IsUsingGBProp = this._IsUsingGBProp;
-			item.HaveBox = this._HaveBox;
+			var vm = ((StartScreenViewModel)(model));
+			vm.LevelName = this._LevelName;
+			vm.LevelStartCount = this._LevelStartCount;
+			vm.LevelScore = this._LevelScore;
+			vm.StageState = this._StageState;
+			vm.GAType = this._GAType;
+			vm.GBType = this._GBType;
+			vm.GCType = this._GCType;
+			vm.IsHavePhyToPlay = this._IsHavePhyToPlay;
+			vm.SelectSkill = this._SelectSkill;
+			vm.GACount = this._GACount;
+			vm.GBCount = this._GBCount;
+			vm.GCCount = this._GCCount;
+			vm.IsUsingGBProp = this._IsUsingGBProp;
+			vm.HaveBox = this._HaveBox;
 		}
 
 		/// <summary>

@@ -100,8 +100,7 @@ namespace RenleDor.BRIREREN
         /// </summary>
         public virtual void ExecuteOKButtonClicked()
         {
-            // The command goes out with no Sender assigned. The view's ExecuteOKButtonClicked sets
-            // Sender to this view model.
+            // The command is built with no Sender; the signal gives it this view model as Sender.
             this.OKButtonClicked.OnNext(new OKButtonClickedCommand());
         }
         

@@ -319,7 +319,7 @@ namespace RenleDor.BRIREREN
             // property value, to the Executed handler.
             if(this._BindBindActionOnClickCmd)
             {
-                // Ensure that the property is BindActionOnClickCmdible to the BindActionOnClickCmdExecuted
+                // Bind the BindActionOnClickCmd command to BindActionOnClickCmdExecuted
                 this.BindCommandExecuted(TutorialPopupScreen.BindActionOnClickCmd,BindActionOnClickCmdExecuted);
             }
             
@@ -362,13 +362,13 @@ namespace RenleDor.BRIREREN
             
             if(this._BindInitTutorialCmd)
             {
-                // Ensure that the property is InitTutorialCmdible to the InitTutorialCmdExecuted
+                // Bind the InitTutorialCmd command to InitTutorialCmdExecuted
                 this.BindCommandExecuted(TutorialPopupScreen.InitTutorialCmd,InitTutorialCmdExecuted);
             }
             
             if(this._BindSetContentPosCmd)
             {
-                // Ensure that the property is SetContentPosCmdible to the SetContentPosCmdExecuted
+                // Bind the SetContentPosCmd command to SetContentPosCmdExecuted
                 this.BindCommandExecuted(TutorialPopupScreen.SetContentPosCmd,SetContentPosCmdExecuted);
             }
             
@@ -520,8 +520,7 @@ namespace RenleDor.BRIREREN
         }
         
         /// <summary>
-        /// Wraps arg in a new command. Unlike the view model's own ExecuteSetContentPosCmd, this
-        /// one also fills Sender.
+        /// Wraps arg in a new command whose Sender is the view model.
         /// </summary>
         public virtual void ExecuteSetContentPosCmd(PopupContentPos arg)
         {

@@ -341,8 +341,7 @@ namespace RenleDor.BRIREREN
         #region Command Implementations
         
         /// <summary>
-        /// The command is sent with no Sender. The view's helpers set Sender to the view model
-        /// instead.
+        /// The command is built with no Sender; the signal gives it this view model as Sender.
         /// </summary>
         public virtual void ExecuteBindActionOnClickCmd()
         {
